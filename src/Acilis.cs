@@ -43,17 +43,18 @@ namespace PelroRel
         {
             if (progresZamanlayiciSure<100)
             {
-                // Values run from 0 to 99, so the last step of the bar is never shown.
-                progressBar1.Value = progresZamanlayiciSure;
+                // Values run from 1 to 100, so the bar shows its last step before the splash hides.
                 progresZamanlayiciSure++; 
+                progressBar1.Value = progresZamanlayiciSure;
             }
             else
             { 
                 progresZamanlayici.Stop();
-                // The form is hidden, not closed. It was passed to Application.Run, and closing it
-                // would end the program.
+                // The form is hidden, not closed. It was passed to Application.Run, so it is closed
+                // when the main window closes, and that ends the program.
                 this.Visible = false;
                 pelroRel pckapat = new pelroRel();
+                pckapat.FormClosed += delegate { this.Close(); };
                 pckapat.Show();
             }
         }

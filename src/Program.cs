@@ -13,7 +13,7 @@ namespace PelroRel
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            // The splash form is the main form, and the process lives until it is closed.
+            // The splash form is the main form; it closes, ending the program, when the main window closes.
             Application.Run(new acilis());
         }
     }

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace PelroRel
+{
+    public partial class oynatici : Form
+    {
+        public oynatici()
+        {
+            InitializeComponent();
+        }
+    }
+}
