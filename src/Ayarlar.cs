@@ -132,6 +132,8 @@ namespace PelroRel
                         Process.Start("mailto:destek@mail.example");
                     }
                     else { }
+                    // Without the folder nothing can be saved, so the colour is not reported as saved.
+                    return;
                 }
                 string icerik;
                 #region Renkler
@@ -180,7 +182,7 @@ namespace PelroRel
                 {
                     Application.Exit();
 
-                    Process.Start("C:\\Program Files\\Solsavio Bilgisayari Kapatma Yazilimi\\Solsavio Bilgisayari Kapatma Yazilimi.exe");
+                    Process.Start(Application.ExecutablePath);
                 }
                 else
                 {

@@ -117,6 +117,13 @@ public class JobTests : IDisposable
         // A value that is not a number keeps the designer colour.
         File.WriteAllText(Ayarlar + "Renk.ini", "[RenkBilgisi]\nRenk=abc\n");
         Assert.Equal(Color.Black, OpenSettings().BackColor);
+
+        // Yes starts the running executable again, wherever it is installed, with no fixed path that can be missing.
+        window = OpenSettings();
+        Find<RadioButton>(window, "radioButton3").Checked = true;
+        Exception restart = Record.Exception(() => Apply(window, DialogResult.Yes));
+        Application.DoEvents(); // Takes the quit message that Application.Exit posts, which would end the next message loop.
+        Assert.Null(restart);
     }
 
     [Fact]
