@@ -7,12 +7,12 @@ using PelroRel;
 using Xunit;
 
 // Each test runs in a fresh working directory: here the code's "C:\\..." paths are file names in it.
-public class JobTests : IDisposable
+public class PelroRelTests : IDisposable
 {
     const string Ayarlar = "C:\\Program Files\\Solsavio Bilgisayari Kapatma Yazilimi\\Ayarlar\\";
     static readonly string Shortcut = Environment.GetFolderPath(Environment.SpecialFolder.Startup) + "\\PelroRel.lnk";
 
-    public JobTests()
+    public PelroRelTests()
     {
         Directory.SetCurrentDirectory(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName);
     }
